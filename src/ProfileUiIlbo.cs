@@ -1433,7 +1433,7 @@ namespace acaddacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acaddacchparmhstmd : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1447,7 +1447,7 @@ namespace acaddacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acaddacchparmhstmd : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1545,7 +1545,7 @@ namespace acaddacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acaddacchparmhstmd : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1559,7 +1559,7 @@ namespace acaddacinfo_
             }
             catch (Exception exx)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("acaddacchparmhstmd : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 

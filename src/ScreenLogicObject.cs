@@ -1464,7 +1464,7 @@ namespace acaddacinfo_
 			}	
 			catch (Exception Ex)
 			{
-				this.FillMessageObject("acaddacnmparmhstmd : PreProcess1()", "ILBO0011", Ex.Message);
+				this.FillMessageObject("acaddacnmparmhstmd : PreProcess2()", "ILBO0012", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 		}
@@ -1478,7 +1478,7 @@ namespace acaddacinfo_
 			}	
 			catch (Exception Ex)
 			{
-				this.FillMessageObject("acaddacnmparmhstmd : PreProcess1()", "ILBO0011", Ex.Message);
+				this.FillMessageObject("acaddacnmparmhstmd : PreProcess2()", "ILBO0012", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 		}
@@ -1576,7 +1576,7 @@ namespace acaddacinfo_
 			}	
 			catch (Exception Ex)
 			{
-				this.FillMessageObject("acaddacnmparmhstmd : PreProcess1()", "ILBO0011", Ex.Message);
+				this.FillMessageObject("acaddacnmparmhstmd : PreProcess3()", "ILBO0013", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 		}
@@ -1590,7 +1590,7 @@ namespace acaddacinfo_
 			}	
 			catch (Exception Ex)
 			{
-				this.FillMessageObject("acaddacnmparmhstmd : PreProcess1()", "ILBO0011", Ex.Message);
+				this.FillMessageObject("acaddacnmparmhstmd : PreProcess3()", "ILBO0013", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 		}

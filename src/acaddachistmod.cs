@@ -1585,7 +1585,7 @@ namespace acaddacinfo_
 		}
 
 		/// <summary>
-		/// PreProcess2 hooks report under ILBO0012, apart from the after-service stage below.
+		/// PreProcess2 hooks report under ILBO0012.
 		/// </summary>
 		public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
         {
@@ -1629,7 +1629,7 @@ namespace acaddacinfo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acaddachistmod : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acaddachistmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1644,7 +1644,7 @@ namespace acaddacinfo_
 		    }
 		    catch (Exception ex)
 		    {
-		        FillMessageObject("acaddachistmod : PreProcess1()", "ILBO0011", ex.Message);
+		        FillMessageObject("acaddachistmod : PreProcess2()", "ILBO0012", ex.Message);
 		        throw new Exception(ex.Message, ex);
 		    }
 		}
@@ -1708,7 +1708,7 @@ namespace acaddacinfo_
 		}
 
 		/// <summary>
-		/// PreProcess3 hooks report under ILBO0013, apart from the after-service stage below.
+		/// PreProcess3 hooks report under ILBO0013.
 		/// </summary>
 		public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
         {
@@ -1748,7 +1748,7 @@ namespace acaddacinfo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acaddachistmod : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("acaddachistmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1763,7 +1763,7 @@ namespace acaddacinfo_
 		    }
 		    catch (Exception ex)
 		    {
-		        FillMessageObject("acaddachistmod : PreProcess1()", "ILBO0011", ex.Message);
+		        FillMessageObject("acaddachistmod : PreProcess3()", "ILBO0013", ex.Message);
 		        throw new Exception(ex.Message, ex);
 		    }
 		}

@@ -1267,8 +1267,8 @@ namespace acaddacinfo_
 			}
 			catch(Exception exx)
 			{
-				// This stage records its errors under the PreProcess1 label and code "ILBO0011".
-				FillMessageObject("acaddacregcertmod : PreProcess1()","ILBO0011", exx.Message);				
+				// This stage records its errors under the PreProcess2 label and code "ILBO0012".
+				FillMessageObject("acaddacregcertmod : PreProcess2()","ILBO0012", exx.Message);				
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1284,7 +1284,7 @@ namespace acaddacinfo_
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("acaddacregcertmod : PreProcess1()","ILBO0011", exx.Message);				
+				FillMessageObject("acaddacregcertmod : PreProcess2()","ILBO0012", exx.Message);				
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1396,7 +1396,7 @@ namespace acaddacinfo_
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("acaddacregcertmod : PreProcess1()","ILBO0011", exx.Message);				
+				FillMessageObject("acaddacregcertmod : PreProcess3()","ILBO0013", exx.Message);				
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1412,7 +1412,7 @@ namespace acaddacinfo_
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("acaddacregcertmod : PreProcess1()","ILBO0011", exx.Message);				
+				FillMessageObject("acaddacregcertmod : PreProcess3()","ILBO0013", exx.Message);				
 				throw new Exception(exx.Message, exx);
 			}
 		}

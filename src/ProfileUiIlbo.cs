@@ -469,10 +469,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : InitializeControls()", "ILBO0001", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : InitializeControls()", "ILBO0001", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -481,10 +481,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : InitializeControls()", "ILBO0001", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : InitializeControls()", "ILBO0001", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
@@ -544,10 +544,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : ResetControls()", "ILBO0002", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : ResetControls()", "ILBO0002", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -556,10 +556,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : ResetControls()", "ILBO0002", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : ResetControls()", "ILBO0002", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
@@ -645,10 +645,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : AddViewInfo()", "ILBO0003", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : AddViewInfo()", "ILBO0003", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Exception exx)
@@ -657,10 +657,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : AddViewInfo()", "ILBO0003", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : AddViewInfo()", "ILBO0003", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         /// <summary>
@@ -725,10 +725,10 @@ namespace acaddacinfo_
                 Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
                 return mycontrol;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
@@ -738,10 +738,10 @@ namespace acaddacinfo_
                 Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
                 return mycontrol;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         /// <summary>
@@ -813,10 +813,10 @@ namespace acaddacinfo_
                 string mydataitem = "";
                 return mydataitem;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
@@ -826,10 +826,10 @@ namespace acaddacinfo_
                 string mydataitem = "";
                 return mydataitem;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         /// <summary>
@@ -896,10 +896,10 @@ namespace acaddacinfo_
 
                 return 1;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
@@ -909,10 +909,10 @@ namespace acaddacinfo_
 
                 return 1;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
 
@@ -973,10 +973,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
@@ -985,12 +985,12 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
               
 
-                FillMessageObject("acaddacchparmhstmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
 
@@ -1185,9 +1185,9 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", Exception_Variable.Message);
+                FillMessageObject("acaddacchparmhstmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
                 return false;
             }
         }
@@ -1198,9 +1198,9 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", Exception_Variable.Message);
+                FillMessageObject("acaddacchparmhstmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
                 return false;
             }
         }
@@ -1289,12 +1289,12 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
                
 
-                FillMessageObject("acaddacchparmhstmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1304,11 +1304,11 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
               
-                FillMessageObject("acaddacchparmhstmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1375,10 +1375,10 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1389,10 +1389,10 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : PreProcess1()", "ILBO0011", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1487,10 +1487,10 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess2()", "ILBO0012", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : PreProcess2()", "ILBO0012", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1501,10 +1501,10 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess2()", "ILBO0012", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : PreProcess2()", "ILBO0012", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1599,10 +1599,10 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess3()", "ILBO0013", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : PreProcess3()", "ILBO0013", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1613,10 +1613,10 @@ namespace acaddacinfo_
             {
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : PreProcess3()", "ILBO0013", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : PreProcess3()", "ILBO0013", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1682,10 +1682,10 @@ namespace acaddacinfo_
 
                 return null;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
@@ -1695,10 +1695,10 @@ namespace acaddacinfo_
 
                 return null;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
@@ -1755,10 +1755,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
@@ -1767,10 +1767,10 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
         public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1836,11 +1836,11 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
                 
-                FillMessageObject("acaddacchparmhstmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1851,11 +1851,11 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
                
-                FillMessageObject("acaddacchparmhstmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }
@@ -1892,12 +1892,12 @@ namespace acaddacinfo_
             {
 
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
                
 
-                FillMessageObject("acaddacchparmhstmd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
 
@@ -1937,10 +1937,10 @@ namespace acaddacinfo_
 
                 return sURL;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
         }
 
@@ -1984,10 +1984,10 @@ namespace acaddacinfo_
 
                 return true;
             }
-            catch (Exception Exception_Variable)
+            catch (Exception ex2)
             {
-                FillMessageObject("acaddacchparmhstmd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", Exception_Variable.Message);
-                throw new Exception(Exception_Variable.Message, Exception_Variable);
+                FillMessageObject("acaddacchparmhstmd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex2.Message);
+                throw new Exception(ex2.Message, ex2);
             }
 
         }

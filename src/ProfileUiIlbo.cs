@@ -39,8 +39,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception exx)
             {
@@ -57,8 +56,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception exx)
             {
@@ -110,8 +108,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable_Instance = null;
-                return GlobalVariable_Instance;
+                return null;
             }
             catch (Exception exx)
             {
@@ -257,9 +254,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -670,8 +665,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception exx)
             {
@@ -683,8 +677,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception exx)
             {
@@ -696,8 +689,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception exx)
             {
@@ -709,8 +701,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception exx)
             {
@@ -722,8 +713,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception ex2)
             {
@@ -735,8 +725,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl mycontrol = null;
-                return mycontrol;
+                return null;
             }
             catch (Exception ex2)
             {
@@ -753,8 +742,7 @@ namespace acaddacinfo_
             try
             {
 
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception exx)
             {
@@ -767,8 +755,7 @@ namespace acaddacinfo_
             try
             {
 
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception exx)
             {
@@ -782,8 +769,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception exx)
             {
@@ -795,8 +781,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception exx)
             {
@@ -810,8 +795,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception ex2)
             {
@@ -823,8 +807,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string mydataitem = "";
-                return mydataitem;
+                return "";
             }
             catch (Exception ex2)
             {
@@ -999,9 +982,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable_Instance = null;
-
-                return GlobalVariable_Instance;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1014,9 +995,7 @@ namespace acaddacinfo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable_Instance = null;
-
-                return GlobalVariable_Instance;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1905,9 +1884,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1919,9 +1896,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1933,9 +1908,7 @@ namespace acaddacinfo_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception ex2)
             {

@@ -2130,8 +2130,7 @@ namespace acaddacinfo_
         {
             try
             {
-            	String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2145,8 +2144,7 @@ namespace acaddacinfo_
 		{
 		    try
 		    {
-				String sDisplayURL = "";
-		        return sDisplayURL;
+		        return "";
 		    }
 		    catch (Exception ex)
 		    {
@@ -2159,8 +2157,7 @@ namespace acaddacinfo_
         {
             try
             {
-				String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex2)
             {
